@@ -8,7 +8,8 @@ namespace SPM.Example
 {
 	/// <summary>
 	/// Opens the context on the SQL Server stand-in, adds a role, a user and a project with its
-	/// type and status, and prints them as read back from the database.
+	/// type and status, and prints them as read back from the database, through the associations and
+	/// two stored procedures.
 	/// </summary>
 	internal static class Program
 	{
@@ -30,6 +31,11 @@ namespace SPM.Example
 				foreach (PROJECT project in student.PROJECTs)
 				{
 					Console.WriteLine("  Project {0}: {1} ({2}, {3}, {4})", project.PROJECT_ID, project.PROJECT_NAME, project.PROJECT_TYPE.PROJECT_TYPE_NAME, project.STATUS.STATUS_NAME, project.START_YEAR);
+				}
+				Console.WriteLine("SP_GET_ROLE_BY_EMAIL: {0}", db.SP_GET_ROLE_BY_EMAIL(email).Single().ROLE_NAME);
+				foreach (SP_GET_PROJECT_BY_USER_ID_STUDENTResult row in db.SP_GET_PROJECT_BY_USER_ID_STUDENT(student.USER_ID))
+				{
+					Console.WriteLine("SP_GET_PROJECT_BY_USER_ID_STUDENT: {0} {1} ({2})", row.PROJECT_ID, row.PROJECT_NAME, row.STATUS_NAME);
 				}
 			}
 		}
