@@ -16,8 +16,8 @@ namespace SPM.Entities.Properties {
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.ConnectionString)]
-        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=.;Initial Catalog=demo;Persist Security Info=True;User ID=sa;Passwo" +
-            "rd=<password>;Pooling=False")]
+        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=.;Initial Catalog=demo;Persist Security Info=True;User ID=sa;Poolin" +
+            "g=False")]
         public string demoConnectionString {
             get {
                 return ((string)(this["demoConnectionString"]));
@@ -39,7 +39,7 @@ namespace SPM.Entities.Properties {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.ConnectionString)]
         [global::System.Configuration.DefaultSettingValueAttribute("Data Source=dbhost.example\\SQLEXPRESS;Initial Catalog=SPMS-Database-V1.0;Persist Secu" +
-            "rity Info=True;User ID=app_user;Password=<password>")]
+            "rity Info=True;User ID=app_user")]
         public string SPMS_Database_V1_0ConnectionString {
             get {
                 return ((string)(this["SPMS_Database_V1_0ConnectionString"]));
